@@ -1,0 +1,1 @@
+<%@ Application Inherits="WebAPIIntegration.Global" Language="C#" %>
