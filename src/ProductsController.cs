@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 using System.Net.Http;
 using System.Web.Http;
 namespace WebAPIIntegration
@@ -42,9 +43,9 @@ namespace WebAPIIntegration
         /// <summary>
         /// Receives GET api/products/{id} when the id parses as an int.
         /// </summary>
-        public string Get(int id)
+        public Product Get(int id)
         {
-            return "value";
+            return products.FirstOrDefault(p => p.ID == id);
         }
     }
 }
